@@ -1,6 +1,6 @@
 using Godot;
 
-public partial class TestPlay : Button
+public partial class MusicButton : Button
 {
 	private AudioStream[] sounds;
 	private AudioStreamPlayer2D audio_player;
